@@ -41,10 +41,10 @@ namespace Digital_Janitor {
             if (this.TypesBox.SelectedItem == null)
                 return;
 
-            // Types are matched by the text after the last backslash of each path, which is the
-            // same key Reload puts in the list.
+            // Types are matched by the file name of each path, which is the same key Reload puts
+            // in the list.
             foreach (string f in Directory.GetFiles(AppData)) {
-                if (f.Substring(f.LastIndexOf(@"\") + 1) ==
+                if (Path.GetFileName(f) ==
                     this.TypesBox.SelectedItem.ToString()) {
                     using (StreamReader sr = File.OpenText(f)) {
                         // Reads line by line, so an empty type file leaves the extension list
@@ -80,7 +80,7 @@ namespace Digital_Janitor {
             this.TypesBox.Items.Clear();
             // The list order follows whatever order Directory.GetFiles returns.
             foreach (string f in Directory.GetFiles(AppData)) {
-                this.TypesBox.Items.Add(f.Substring(f.LastIndexOf(@"\") + 1));
+                this.TypesBox.Items.Add(Path.GetFileName(f));
             }
         }
 
@@ -94,7 +94,7 @@ namespace Digital_Janitor {
             // Without a selected type there is no file to append to, so the user is told instead.
             if (this.TypesBox.SelectedItem != null) {
                 foreach (string f in Directory.GetFiles(AppData)) {
-                    if (f.Substring(f.LastIndexOf(@"\") + 1) ==
+                    if (Path.GetFileName(f) ==
                         this.TypesBox.SelectedItem.ToString()) {
                         // Appends one line and leaves the earlier extensions in place; the same
                         // extension can be added more than once.
@@ -167,7 +167,7 @@ namespace Digital_Janitor {
                 // from what remains in the list.
                 this.ExtBox.Items.Remove(this.ExtBox.SelectedItem);
                 foreach (string f in Directory.GetFiles(AppData)) {
-                    if (f.Substring(f.LastIndexOf(@"\") + 1) ==
+                    if (Path.GetFileName(f) ==
                         this.TypesBox.SelectedItem.ToString()) {
                         // Opening without append overwrites the file, so the list has to hold
                         // every extension the type should keep.
