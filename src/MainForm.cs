@@ -82,9 +82,10 @@ namespace Digital_Janitor {
                     if (Array.Exists(extensions[i], x => string.Equals(
                         x.TrimStart('.'), ext, StringComparison.OrdinalIgnoreCase))) {
                         string dest = this.RulesList.Items[i].SubItems[1].Text;
+                        string target = Path.Combine(dest, Path.GetFileName(f));
                         Directory.CreateDirectory(dest);
-                        if (!File.Exists(Path.Combine(dest, Path.GetFileName(f))))
-                            File.Move(f, Path.Combine(dest, Path.GetFileName(f)));
+                        if (!File.Exists(target))
+                            File.Move(f, target);
                         break;
                     }
                 }
