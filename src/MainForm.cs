@@ -126,7 +126,7 @@ namespace Digital_Janitor {
             object sender,
             LinkLabelLinkClickedEventArgs e) {
             string name = this.ConfigBox.Text;
-            if (name != "") {
+            if (Types.IsFileName(name)) {
                 using (StreamWriter sw = new StreamWriter(Configs + @"\" + name)) {
                     foreach (ListViewItem rule in this.RulesList.Items) {
                         sw.WriteLine(rule.Text + "|" + rule.SubItems[1].Text);
@@ -138,7 +138,7 @@ namespace Digital_Janitor {
             }
             else {
                 MessageBox.Show(
-                    "Please enter a name before saving the configuration!",
+                    "Please enter a name that can be a file name before saving the configuration!",
                     "Error",
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);

@@ -37,10 +37,15 @@ namespace Digital_Janitor {
                         "\"\nUsing the following configuration: " + args[0],
                         ToolTipIcon.Info);
 
-                // Runs on this thread, so the tray icon stays visible until the sort returns and
-                // is then hidden.
-                mf.Sort(mf.FolderToSort, true);
-                i.Visible = false;
+                // Runs on this thread, so the tray icon stays visible until the sort returns or
+                // throws, and is then hidden and released.
+                try {
+                    mf.Sort(mf.FolderToSort, true);
+                }
+                finally {
+                    i.Visible = false;
+                    i.Dispose();
+                }
             }
         }
     }

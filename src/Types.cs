@@ -66,11 +66,30 @@ namespace Digital_Janitor {
         private void AddType_LinkClicked(
             object sender,
             LinkLabelLinkClickedEventArgs e) {
-            // Creating the writer makes an empty file named after the typed text, and an existing
-            // file of that name is cut back to empty.
-            StreamWriter s = new StreamWriter(AppData + @"\" + NewTypeBox.Text);
-            s.Close();
-            this.Reload();
+            if (IsFileName(NewTypeBox.Text)) {
+                // Opening the writer to append makes an empty file named after the typed text, and
+                // leaves the extensions of an existing type of that name in place.
+                StreamWriter s = new StreamWriter(AppData + @"\" + NewTypeBox.Text, true);
+                s.Close();
+                this.Reload();
+            }
+            else {
+                MessageBox.Show(
+                    "Please enter a name that can be a file name before adding a type!",
+                    "Error",
+                    MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Whether a typed name can be a file of its own in a settings folder: not empty, not only
+        /// dots or spaces, and with no character that a file name can't hold or that the paths
+        /// here read as a folder separator.
+        /// </summary>
+        internal static bool IsFileName(string name) {
+            return name.Trim('.', ' ') != "" &&
+                name.IndexOfAny(Path.GetInvalidFileNameChars()) < 0 && name.IndexOf('\\') < 0;
         }
 
         /// <summary>

@@ -61,6 +61,8 @@ namespace Digital_Janitor.Tests {
             Control<ComboBox>(mf, "ConfigBox").Text = "Mine";
             Click(mf, "SaveConfig_LinkClicked");
             Assert.Contains("Mine", Control<ComboBox>(mf, "ConfigBox").Items.Cast<string>());
+            Control<ComboBox>(mf, "ConfigBox").Text = "a/b";
+            Assert.Equal("Error", ClickPastMessageBox(mf, "SaveConfig_LinkClicked"));
 
             MainForm loaded = new MainForm();
             loaded.LoadConfig("Mine");

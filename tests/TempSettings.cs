@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 // Each test points the settings folder (XDG_CONFIG_HOME) at its own temporary folder, and the
@@ -33,6 +35,29 @@ namespace Digital_Janitor.Tests {
         protected static void Click(object form, string handler) {
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(form, new object[] { null, null });
+        }
+
+        /// <summary>
+        /// Calls a handler that shows a message box, closes the box, and gives back its title.
+        /// </summary>
+        protected static string ClickPastMessageBox(object form, string handler) {
+            string title = null;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(open => open.Modal);
+                if (box != null) {
+                    title = box.Text;
+                    box.Close();
+                }
+            };
+            timer.Start();
+            try {
+                Click(form, handler);
+            }
+            finally {
+                timer.Dispose();
+            }
+            return title;
         }
 
         public void Dispose() {

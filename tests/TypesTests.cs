@@ -14,6 +14,21 @@ namespace Digital_Janitor.Tests {
             Assert.Equal("", File.ReadAllText(Path.Combine(Settings("Types"), "Images")));
             Assert.Equal(new object[] { "Images" },
                 Control<ListBox>(types, "TypesBox").Items.Cast<object>());
+
+            // Adding a type that is already there keeps its extensions.
+            File.WriteAllLines(Path.Combine(Settings("Types"), "Images"), new[] { "jpg" });
+            Click(types, "AddType_LinkClicked");
+            Assert.Equal(new[] { "jpg" }, File.ReadAllLines(Path.Combine(Settings("Types"), "Images")));
+        }
+
+        [Theory]
+        [InlineData("")]
+        [InlineData("a/b")]
+        public void AddTypeWithANameThatIsNoFileNameShowsAnError(string name) {
+            Types types = new Types();
+            Control<TextBox>(types, "NewTypeBox").Text = name;
+            Assert.Equal("Error", ClickPastMessageBox(types, "AddType_LinkClicked"));
+            Assert.Empty(Directory.GetFileSystemEntries(Settings("Types")));
         }
 
         [Fact]
