@@ -12,7 +12,7 @@ namespace Digital_Janitor {
         /// Every file directly in this folder is one type: the file name is the type name and each
         /// line of the file is one extension.
         /// </summary>
-        private string AppData = Environment.GetFolderPath(Environment.
+        private string TypesFolder = Environment.GetFolderPath(Environment.
             SpecialFolder.ApplicationData) + @"\Digital Janitor\Types";
 
         /// <summary>
@@ -23,8 +23,8 @@ namespace Digital_Janitor {
             
             // A freshly created folder holds no types, so the list is only filled when the folder
             // already existed.
-            if (!Directory.Exists(AppData))
-                Directory.CreateDirectory(AppData);
+            if (!Directory.Exists(TypesFolder))
+                Directory.CreateDirectory(TypesFolder);
             else
                 this.Reload();
         }
@@ -43,7 +43,7 @@ namespace Digital_Janitor {
 
             // Types are matched by the file name of each path, which is the same key Reload puts
             // in the list.
-            foreach (string f in Directory.GetFiles(AppData)) {
+            foreach (string f in Directory.GetFiles(TypesFolder)) {
                 if (Path.GetFileName(f) ==
                     this.TypesBox.SelectedItem.ToString()) {
                     using (StreamReader sr = File.OpenText(f)) {
@@ -69,7 +69,7 @@ namespace Digital_Janitor {
             if (IsFileName(NewTypeBox.Text)) {
                 // Opening the writer to append makes an empty file named after the typed text, and
                 // leaves the extensions of an existing type of that name in place.
-                StreamWriter s = new StreamWriter(AppData + @"\" + NewTypeBox.Text, true);
+                StreamWriter s = new StreamWriter(TypesFolder + @"\" + NewTypeBox.Text, true);
                 s.Close();
                 this.Reload();
             }
@@ -98,7 +98,7 @@ namespace Digital_Janitor {
         private void Reload() {
             this.TypesBox.Items.Clear();
             // The list order follows whatever order Directory.GetFiles returns.
-            foreach (string f in Directory.GetFiles(AppData)) {
+            foreach (string f in Directory.GetFiles(TypesFolder)) {
                 this.TypesBox.Items.Add(Path.GetFileName(f));
             }
         }
@@ -112,7 +112,7 @@ namespace Digital_Janitor {
             LinkLabelLinkClickedEventArgs e) {
             // Without a selected type there is no file to append to, so the user is told instead.
             if (this.TypesBox.SelectedItem != null) {
-                foreach (string f in Directory.GetFiles(AppData)) {
+                foreach (string f in Directory.GetFiles(TypesFolder)) {
                     if (Path.GetFileName(f) ==
                         this.TypesBox.SelectedItem.ToString()) {
                         // Appends one line and leaves the earlier extensions in place; the same
@@ -163,7 +163,7 @@ namespace Digital_Janitor {
                 if (result == DialogResult.Yes) {
                     // Deletes the file by building its path from the selected name, the same rule
                     // Reload uses to turn paths into names.
-                    File.Delete(AppData + @"\" +
+                    File.Delete(TypesFolder + @"\" +
                         this.TypesBox.SelectedItem.ToString());
                     // The extensions shown belonged to the deleted type, so they are cleared
                     // before the type list is rebuilt.
@@ -185,7 +185,7 @@ namespace Digital_Janitor {
                 // The entry is taken out of the list first, because the file is then rewritten
                 // from what remains in the list.
                 this.ExtBox.Items.Remove(this.ExtBox.SelectedItem);
-                foreach (string f in Directory.GetFiles(AppData)) {
+                foreach (string f in Directory.GetFiles(TypesFolder)) {
                     if (Path.GetFileName(f) ==
                         this.TypesBox.SelectedItem.ToString()) {
                         // Opening without append overwrites the file, so the list has to hold
