@@ -29,10 +29,10 @@ namespace Digital_Janitor {
                 // Boolean.Parse throws unless the argument reads true or false, ignoring case.
                 mf.SortSubDirs = Boolean.Parse(args[1]);
                 mf.FolderToSort = args[2];
-                NotifyIcon i = new NotifyIcon();
-                i.Icon = Properties.Resources.Digital_Janitor;
-                i.Visible = true;
-                i.ShowBalloonTip(3, "Digital Janitor", 
+                NotifyIcon icon = new NotifyIcon();
+                icon.Icon = Properties.Resources.Digital_Janitor;
+                icon.Visible = true;
+                icon.ShowBalloonTip(3, "Digital Janitor", 
                         "Digital Janitor is sorting: \n\"" + args[2] + 
                         "\"\nUsing the following configuration: " + args[0],
                         ToolTipIcon.Info);
@@ -43,8 +43,8 @@ namespace Digital_Janitor {
                     mf.Sort(mf.FolderToSort, true);
                 }
                 finally {
-                    i.Visible = false;
-                    i.Dispose();
+                    icon.Visible = false;
+                    icon.Dispose();
                 }
             }
         }
